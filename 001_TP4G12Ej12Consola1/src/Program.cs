@@ -59,6 +59,15 @@ namespace TP4_G12_Ej12_Consola_1
                 TxtMsg1 = "  Coeficientes: A =  " + NumA + "   B = " + NumB + "  y  C = " + NumC;
                 TxtMsg2 = "  Como A = 0, No hay Ecuación cuadrática, sino Lineal";
                 TxtMsg3 = "  El valor de la Soluciónl es : Xl = - C/B = " + Var_X1;
+                // Con B = 0 no hay X que despejar: sin solución, o todo X es solución si C = 0
+                if (NumB == 0)
+                {
+                    TxtMsg3 = "  Como B = 0, la Ecuación NO tiene solución. ";
+                    if (NumC == 0)
+                    {
+                        TxtMsg3 = "  Como B = 0 y C = 0, todo valor de X es solución. ";
+                    }
+                }
             }
             else
             {

@@ -42,6 +42,15 @@ namespace TP4_G12_Ej12_Consola_2
                 StrMensaje1_R = "  Coeficientes: A =  " + NumA + "   B = " + NumB + "  y  C = " + NumC;
                 StrMensaje2_R = "  Como A = 0, No hay Ecuación cuadrática, sino Lineal";
                 StrMensaje3_R = "  El valor de la Soluciónl es : Xl = - C/B = " + Raiz_L;
+                // Con B = 0 no hay X que despejar: sin solución, o todo X es solución si C = 0
+                if (NumB == 0)
+                {
+                    StrMensaje3_R = "  Como B = 0, la Ecuación NO tiene solución. ";
+                    if (NumC == 0)
+                    {
+                        StrMensaje3_R = "  Como B = 0 y C = 0, todo valor de X es solución. ";
+                    }
+                }
 
             }
             else
